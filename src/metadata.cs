@@ -1,3 +1,5 @@
+[assembly: Microsoft.Windows.Design.Metadata.ProvideMetadata(typeof(Syncfusion.SfSmithChart.WPF.VisualStudio.Design.Metadata))]
+
 namespace Syncfusion.SfSmithChart.WPF.VisualStudio.Design {
 
     using System.Windows;
